@@ -548,8 +548,8 @@ namespace SK0401
 
         /// <summary>
         /// txtPageTotal holds the page count of the whole slip group, and Conversions.ToInteger
-        /// throws if its text is not numeric. A slip of one page hides the page number and
-        /// lblHifun, so page numbers appear only on slips of two pages or more.
+        /// throws if its text is not numeric. A slip of one page hides the page number, lblHifun
+        /// and the page count, so "page - count" appears only on slips of two pages or more.
         /// </summary>
         private void GroupHeader4_BeforePrint(object sender, System.EventArgs e)
         {
@@ -561,7 +561,7 @@ namespace SK0401
             }
             else
             {
-                txtPageTotal.Visible = false;
+                txtPageTotal.Visible = true;
                 txtPageNum.Visible = true;
                 lblHifun.Visible = true;
             }

@@ -51,8 +51,8 @@ public class rptSK0401Tests
 		Assert.Equal(Enumerable.Range(1, 13).Select(n => n.ToString()), LineNumbers(pages[0]));
 		Assert.Equal(new[] { "14", "15" }, LineNumbers(pages[1]));
 		Assert.Equal(new[] { "1" }, LineNumbers(pages[2]));
-		Assert.Contains("日付 2026/12/01 伝票番号 1001 - 1 担当者", pages[0]);
-		Assert.Contains("日付 2026/12/01 伝票番号 1001 - 2 担当者", pages[1]);
+		Assert.Contains("日付 2026/12/01 伝票番号 1001 1 - 2 担当者", pages[0]);
+		Assert.Contains("日付 2026/12/01 伝票番号 1001 2 - 2 担当者", pages[1]);
 		Assert.Contains("店舗 001 相手先 御中", pages[1]);
 		Assert.Contains("日付 2026/12/01 伝票番号 1002 担当者", pages[2]);
 	}
@@ -96,8 +96,8 @@ public class rptSK0401Tests
 		var text = output.ToString();
 
 		Assert.Equal(4, text.Split("==== ").Length - 1);
-		Assert.Contains("伝票番号 1001 - 1 ", text);
-		Assert.Contains("伝票番号 1001 - 2 ", text);
+		Assert.Contains("伝票番号 1001 1 - 2 ", text);
+		Assert.Contains("伝票番号 1001 2 - 2 ", text);
 		Assert.Contains("伝票番号 1002 担当者", text);
 		Assert.Contains("伝票番号 2001 担当者", text);
 		Assert.Contains("伝票合計 -36 下代 -21,800 上代 -43,600", text);
